@@ -509,7 +509,7 @@ namespace CDOrg
 				string[]	catNames	= new string[ catDirs.GetLength( 0 ) ];
 				
 				for(int i=0; i<catDirs.GetLength( 0 ); i++)
-					catNames[ i ]	= catDirs[ i ].Remove( 0, ( catDirs[i].LastIndexOf( @"\" ) + 1 ) );
+					catNames[ i ]	= catDirs[ i ].Remove( 0, ( catDirs[i].LastIndexOfAny( new char[]{ '\\', '/' } ) + 1 ) );
 				
 				return catNames;
 				
@@ -535,8 +535,8 @@ namespace CDOrg
 				if( tagNode.typeItem == TypeItem.Catalog )
 				{
 					// This is the parent directory of the current catalog, the data directory that
-					// catalogs sit in.
-					newCatPath	= Configuration.PathToCurCat.Substring( 0, Configuration.PathToCurCat.LastIndexOf( @"\" ) );;
+					// catalogs sit in, with the separator the path has there.
+					newCatPath	= Configuration.PathToCurCat.Substring( 0, Configuration.PathToCurCat.LastIndexOfAny( new char[]{ '\\', '/' } ) + 1 );
 					
 					// Backslashes and asterisks are removed, and the name is trimmed, because the
 					// name becomes a directory name. The ref parameter hands the cleaned name back
@@ -545,7 +545,7 @@ namespace CDOrg
 					nodeName		= nodeName.Replace( "*", "" );
 					nodeName		= nodeName.Trim();
 					
-					newCatPath	= newCatPath + @"\"+ nodeName;
+					newCatPath	= newCatPath + nodeName;
 					
 					// The return value 1 means nothing changed: either the name is the same or a
 					// catalog with that name exists.

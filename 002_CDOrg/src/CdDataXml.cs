@@ -17,8 +17,8 @@ namespace CDOrg
 		/// </summary>
 		static XmlDocument	xmlCdData;
 		
-		private	int			freeSpace			= 0;
-		private	int			totalSpace			= 0;
+		private	long		freeSpace			= 0;
+		private	long		totalSpace			= 0;
 		private	int			filesCount			= 0;
 		private int			foldersCount		= 0;
 		private	static string		cursorPath;
@@ -39,7 +39,7 @@ namespace CDOrg
 			{
 				// The stored value is divided by 1024 before formatting. For example, 716800
 				// becomes 700.
-				int iSpace	= freeSpace / 1024;
+				long iSpace	= freeSpace / 1024;
 				
 				CdData.DataProcess	dp	= new DataProcess();
 				
@@ -54,7 +54,7 @@ namespace CDOrg
 		{
 			get
 			{
-				int iSpace	= totalSpace / 1024;
+				long iSpace	= totalSpace / 1024;
 				
 				CdData.DataProcess	dp	= new DataProcess();
 				
@@ -117,8 +117,8 @@ namespace CDOrg
 						
 						// The root of the CD file must carry all four numeric attributes, or
 						// parsing throws and the error is wrapped.
-						freeSpace		= int.Parse( xmlCdData.DocumentElement.Attributes[ "freespace" ].Value );
-						totalSpace		= int.Parse( xmlCdData.DocumentElement.Attributes[ "totalspace" ].Value );
+						freeSpace		= long.Parse( xmlCdData.DocumentElement.Attributes[ "freespace" ].Value );
+						totalSpace		= long.Parse( xmlCdData.DocumentElement.Attributes[ "totalspace" ].Value );
 						filesCount		= int.Parse( xmlCdData.DocumentElement.Attributes[ "files" ].Value );
 						foldersCount	= int.Parse( xmlCdData.DocumentElement.Attributes[ "folders" ].Value );
 						

@@ -1,5 +1,6 @@
 using System;
 using Microsoft.Win32;
+using System.IO;
 
 namespace CDOrg
 {
@@ -86,6 +87,25 @@ namespace CDOrg
 					return null;
 				}
 			}
+		}
+		
+		/// <summary>
+		/// Create the settings that an installer made, where they are missing: the program's
+		/// folder and its data folder, and the first drive of the drive list
+		/// </summary>
+		/// <param name="programPath">Folder of the program</param>
+		public static void InicializeSettings( string programPath )
+		{
+			RegistryKey regKey	= Registry.CurrentUser.CreateSubKey( SystemRegistryPath );
+			if( regKey.GetValue( "cdorg_path" ) == null )
+				regKey.SetValue( "cdorg_path", programPath );
+			Directory.CreateDirectory( regKey.GetValue( "cdorg_path" ) + @"\data" );
+			regKey.Close();
+			
+			regKey				= Registry.CurrentUser.CreateSubKey( @"Software\CDOrg\General" );
+			if( regKey.GetValue( "cur_drive" ) == null )
+				regKey.SetValue( "cur_drive", 0 );
+			regKey.Close();
 		}
 		
 		/// <summary>

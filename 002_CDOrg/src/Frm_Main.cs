@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
 using System.Xml;
-using CDOrg.CDRomDevice;
+using CDRomDevice;
 using Microsoft.VisualBasic;
 
 namespace CDOrg
@@ -143,7 +143,7 @@ namespace CDOrg
 		private void Inicialize_ImageList()
 		{
 			// Inicialize image lists for treeView etc.
-			UserControls.UC_ImageList uc_imgls	= new UserControls.UC_ImageList();
+			UC_ImageList uc_imgls	= new UC_ImageList();
 			
 			// Load & Set system types icons for ListView
 			WinSysIcons.SysIcons sysiicons	= new WinSysIcons.SysIcons();
@@ -196,7 +196,7 @@ namespace CDOrg
 				{
 					TagInfoItem tagItem = (TagInfoItem)tv_Catalog.Nodes[0].Tag;
 					
-					UserControls.ControlExt ctrlExt	= new UserControls.ControlExt();
+					ControlExt ctrlExt	= new ControlExt();
 					ctrlExt.SetListViewCol(lv_CatData , tagItem.typeItem);					
 				}
 				
@@ -232,7 +232,7 @@ namespace CDOrg
 				
 				// The combo box shows the last path segment as the catalog name. For example,
 				// "C:\App\data\Music" becomes "Music".
-				cb_Catalogs.Text = Configuration.PathToCurCat.Remove(0,Configuration.PathToCurCat.LastIndexOf(@"\") + 1);
+				cb_Catalogs.Text = Configuration.PathToCurCat.Remove(0,Configuration.PathToCurCat.LastIndexOfAny(new char[]{'\\', '/'}) + 1);
 			}
 			catch (ArgumentNullException)
 			{
@@ -283,10 +283,10 @@ namespace CDOrg
 				// The door state is kept only in this field and is flipped before every call. The
 				// first press sends the opposite of the enum's default value. Opening or closing
 				// the door by hand is not seen here.
-				if (curCdRomAction == CdromDoorAction.Close)
-					curCdRomAction = CdromDoorAction.Open;
+				if (curCdRomAction == CdromDoorAction.closeDoor)
+					curCdRomAction = CdromDoorAction.openDoor;
 				else
-					curCdRomAction = CdromDoorAction.Close;
+					curCdRomAction = CdromDoorAction.closeDoor;
 				
 				c.ToggleCdrom(curCdRomAction);
 			}
@@ -352,7 +352,7 @@ namespace CDOrg
 		//************************************************************************
 		private void SetViewType(View tpView)
 		{
-			UserControls.ControlExt ctrlExt	= new UserControls.ControlExt();
+			ControlExt ctrlExt	= new ControlExt();
 			
 			// The view is switched before the check marks are updated, so the menus always follow
 			// the actual view.
@@ -390,7 +390,7 @@ namespace CDOrg
 		/// </summary>
 		private void SetSortType(SortType srType)
 		{
-			UserControls.ControlExt ctrlExt	= new UserControls.ControlExt();
+			ControlExt ctrlExt	= new ControlExt();
 			
 			switch (srType)
 			{
@@ -1045,7 +1045,7 @@ namespace CDOrg
 			if(tv_Catalog.SelectedNode !=null)
 			{
 				TagInfoItem tagItem = (TagInfoItem)tv_Catalog.SelectedNode.Tag;
-				UserControls.ControlExt ctrlExt	= new UserControls.ControlExt();
+				ControlExt ctrlExt	= new ControlExt();
 				// The columns are resized for the selected node's type. With nothing selected, no
 				// resize happens.
 				ctrlExt.ResizeListViewCol(lv_CatData , tagItem.typeItem);
@@ -1080,7 +1080,7 @@ namespace CDOrg
 					}
 				}
 				
-				UserControls.ControlExt ctrlExt	= new UserControls.ControlExt();
+				ControlExt ctrlExt	= new ControlExt();
 				ctrlExt.SetFocusToControl(lv_CatData);
 			}
 		}
@@ -1110,7 +1110,7 @@ namespace CDOrg
 		//************************************************************************
 		private void lv_CatData_ColumnClick(object sender, System.Windows.Forms.ColumnClickEventArgs e)
 		{
-			UserControls.ControlExt ctrlExt	= new UserControls.ControlExt();
+			ControlExt ctrlExt	= new ControlExt();
 			
 			// Clicks on headers other than Name, Ext, Size and Date do nothing.
 			if(e.Column == ctrlExt.IndexOfColumnName(lv_CatData.Columns,"Name"))
@@ -2293,6 +2293,7 @@ namespace CDOrg
 		
 		[STAThread]static void Main() 
 		{
+			Configuration.InicializeSettings(Application.StartupPath);
 			Application.Run(new Frm_Main());
 		}
 	}

@@ -63,9 +63,10 @@ namespace CDOrg
 				try
 				{
 					string strDrv = drlbx_scandr.Drive;	
-					// Keeps the drive letter and colon, so "d: [data]" gives "d:". If reading or
+					// Keeps the drive's whole name, the entry's text before " [", so "d: [data]"
+					// gives "d:" and "/media/DISC [DISC]" gives "/media/DISC". If reading or
 					// cutting the entry throws, drive "C:" is used instead.
-					return strDrv.Substring(0,2);
+					return strDrv.Substring(0,strDrv.IndexOf(" ["));
 				}
 				catch
 				{
