@@ -139,8 +139,12 @@ namespace CDOrg
 						break;
 					case TypeItem.Dir:
 						// Entering a directory appends its name and a backslash. For example, "A\"
-						// plus B gives "A\B\".
-						cursorPath		= cursorPath + tagItem.XmlNodeItem.Attributes[ "n" ].Value + @"\";
+						// plus B gives "A\B\". A search result, which names its item in SelXmlNode,
+						// opens the item's own directory, at the top level too.
+						if( tagItem.SelXmlNode != null )
+							cursorPath	= GetNodeFullPath( tagItem.SelXmlNode, @"\" );
+						else
+							cursorPath		= cursorPath + tagItem.XmlNodeItem.Attributes[ "n" ].Value + @"\";
 						
 						AddChildNodes( tagItem.XmlNodeItem, fillLv, tagItem.SelXmlNode );
 						

@@ -269,6 +269,16 @@ namespace CDOrg.Tests
 			Assert.Equal("Second", tv.SelectedNode.Text);
 			Assert.Equal("notes", lv.SelectedItems[0].Text);
 			Assert.Equal("[..]", lv.Items[0].Text);
+
+			// A file at the top of the CD opens the top
+			search = new Frm_Search(tv, lv);
+			search.Show();
+			Sandbox.Get<ComboBox>(search, "cb_search").Text = "readme";
+			Sandbox.Call(search, "StartSearching");
+			Sandbox.Get<ListView>(search, "lv_results").Items[0].Selected = true;
+			Sandbox.Call(search, "ActivateSearchItem");
+			Assert.Equal("readme", lv.SelectedItems[0].Text);
+			Assert.DoesNotContain("[..]", lv.Items.Cast<ListViewItem>().Select(i => i.Text));
 		}
 
 		[Fact]
