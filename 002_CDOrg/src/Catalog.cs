@@ -509,7 +509,7 @@ namespace CDOrg
 				string[]	catNames	= new string[ catDirs.GetLength( 0 ) ];
 				
 				for(int i=0; i<catDirs.GetLength( 0 ); i++)
-					catNames[ i ]	= catDirs[ i ].Remove( 0, ( catDirs[i].LastIndexOfAny( new char[]{ '\\', '/' } ) + 1 ) );
+					catNames[ i ]	= catDirs[ i ].Remove( 0, ( catDirs[i].LastIndexOfAny( Configuration.PathSeparators ) + 1 ) );
 				
 				return catNames;
 				
@@ -536,7 +536,7 @@ namespace CDOrg
 				{
 					// This is the parent directory of the current catalog, the data directory that
 					// catalogs sit in, with the separator the path has there.
-					newCatPath	= Configuration.PathToCurCat.Substring( 0, Configuration.PathToCurCat.LastIndexOfAny( new char[]{ '\\', '/' } ) + 1 );
+					newCatPath	= Configuration.PathToCurCat.Substring( 0, Configuration.PathToCurCat.LastIndexOfAny( Configuration.PathSeparators ) + 1 );
 					
 					// Backslashes and asterisks are removed, and the name is trimmed, because the
 					// name becomes a directory name. The ref parameter hands the cleaned name back

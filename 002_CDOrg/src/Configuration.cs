@@ -12,6 +12,10 @@ namespace CDOrg
 		public const string AppVer				= "CDOrg 0.9";
 		public const string SystemRegistryPath	= @"Software\CDOrg";
 		/// <summary>
+		/// Separators a path is cut at: the program joins paths with '\', the system may give '/'
+		/// </summary>
+		public static readonly char[] PathSeparators	= { '\\', '/' };
+		/// <summary>
 		/// This DTD makes "id" an ID type on all three elements, which GetElementById in Catalog
 		/// depends on.
 		/// </summary>

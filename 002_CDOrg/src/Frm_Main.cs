@@ -232,7 +232,7 @@ namespace CDOrg
 				
 				// The combo box shows the last path segment as the catalog name. For example,
 				// "C:\App\data\Music" becomes "Music".
-				cb_Catalogs.Text = Configuration.PathToCurCat.Remove(0,Configuration.PathToCurCat.LastIndexOfAny(new char[]{'\\', '/'}) + 1);
+				cb_Catalogs.Text = Configuration.PathToCurCat.Remove(0,Configuration.PathToCurCat.LastIndexOfAny(Configuration.PathSeparators) + 1);
 			}
 			catch (ArgumentNullException)
 			{
