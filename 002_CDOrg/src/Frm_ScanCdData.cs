@@ -245,8 +245,8 @@ namespace CDOrg
 			// Only OK replaces the folder. The Tag carries the IdNode that CreateCatCdNode reads.
 			if(frm.DialogResult==DialogResult.OK)
 			{
-				lab_fol.Text = frm.tv_folders.SelectedNode.Text;
-				lab_fol.Tag =frm.tv_folders.SelectedNode.Tag;
+				lab_fol.Text = frm.SelectedFolder.Text;
+				lab_fol.Tag =frm.SelectedFolder.Tag;
 			}
 
 		}

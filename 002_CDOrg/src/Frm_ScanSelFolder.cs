@@ -14,6 +14,9 @@ namespace CDOrg
         private Panel pan_bottom;
         private Panel pan_top;
         public TreeView tv_folders;
+        // Taken while the dialog is open: Mono's TreeView without its window answers
+        // SelectedNode with the node selected before the window was made.
+        public TreeNode SelectedFolder;
 
         public Frm_ScanSelFolder()
         {
@@ -29,6 +32,7 @@ namespace CDOrg
 
         private void btn_ok_Click(object sender, EventArgs e)
         {
+            this.SelectedFolder = this.tv_folders.SelectedNode;
             base.Close();
         }
 
@@ -129,6 +133,7 @@ namespace CDOrg
         {
             // Set OK explicitly because a double-click bypasses btn_ok, so the caller sees the
             // same result as pressing OK.
+            this.SelectedFolder = this.tv_folders.SelectedNode;
             base.DialogResult = DialogResult.OK;
             base.Close();
         }

@@ -216,8 +216,15 @@ namespace CDOrg.Tests
 			Sandbox.NewCatalog("Jazz");
 			Frm_Main main = Open();
 			TreeView tv = Sandbox.Get<TreeView>(main, "tv_Catalog");
-			tv.SelectedNode = Node(tv, "A");
+			tv.SelectedNode = tv.Nodes[0];
 			Frm_ScanCdData scan = new Frm_ScanCdData(tv);
+			// The folder is chosen in the Select Folder dialog, away from the root it pre-selects
+			Sandbox.WhenShown<Frm_ScanSelFolder>(dlg =>
+			{
+				dlg.tv_folders.SelectedNode = Node(dlg.tv_folders, "A");
+				Sandbox.Get<Button>(dlg, "btn_ok").PerformClick();
+			});
+			Sandbox.Call(scan, "BTN_FOLDER_Click", null, EventArgs.Empty);
 			ComboBox drives = Sandbox.Get<ComboBox>(scan, "drlbx_scandr");
 			string disc = Sandbox.Disc();
 			drives.SelectedIndex = drives.Items.Add(disc + " [" + Path.GetFileName(disc) + "]");
