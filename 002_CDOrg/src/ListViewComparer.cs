@@ -54,15 +54,17 @@ namespace CDOrg
                 listviewX = (System.Windows.Forms.ListViewItem)first;
                 listviewY = (System.Windows.Forms.ListViewItem)second;
 
-                // The parent-folder entry goes first regardless of sort order, because this return
-                // skips the ascending/descending step below.
+                // The parent-folder entry goes first regardless of sort order, because these returns
+                // skip the ascending/descending step below.
                 if (listviewX.Text == "[..]") { return -1; }
+                if (listviewY.Text == "[..]") { return 1; }
 
                 // Entries whose text starts with "[" (folders) go before those that don't, again
-                // in either sort order. Only the first item is checked, so the reverse pair falls
-                // through to the column comparison.
+                // in either sort order, whichever item of the pair is the folder.
                 if (listviewX.SubItems[0].Text.StartsWith("[") && !listviewY.SubItems[0].Text.StartsWith("["))
                 { return -1; }
+                if (!listviewX.SubItems[0].Text.StartsWith("[") && listviewY.SubItems[0].Text.StartsWith("["))
+                { return 1; }
 
                 ControlExt g = new ControlExt();
                 // The size column is found by its header name on every comparison, so moving that

@@ -75,10 +75,10 @@ namespace CDOrg.Tests
 			comparer.SortColumn = 2;
 			lv.Sort();
 			Assert.Equal(new[] { "[..]", "[dir]", "b", "a" }, lv.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
+			comparer.SortColumn = 0;
 			comparer.OrderOfSort = SortOrder.Descending;
 			lv.Sort();
-			string[] files = lv.Items.Cast<ListViewItem>().Select(i => i.Text).Where(t => !t.StartsWith("[")).ToArray();
-			Assert.Equal(new[] { "a", "b" }, files);
+			Assert.Equal(new[] { "[..]", "[dir]", "b", "a" }, lv.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
 			form.Close();
 		}
 
