@@ -51,6 +51,9 @@ namespace CdData
         // StartScanDisk sets the current path data(start method)
         public void StartScanDisk(string disk,string xmlTemplate)
         {  
+            // Each scan counts from zero, also on an instance that scanned before
+            this.cFiles = this.cFolders = this.computeSpace = 0;
+
             if (xmlTemplate == null)
                 xmlTemplate = xmlDefTemplate;
 
@@ -69,6 +72,8 @@ namespace CdData
         public void StartScanDisk(string disk, string xmlTemplate, ProgressBar prBar)
         {
             progBar = prBar;
+            // Each scan counts from zero, also on an instance that scanned before
+            this.cFiles = this.cFolders = this.computeSpace = 0;
 
             // Get Total Space from Drive
             this.totalSpace = this.GetDriveTotalSpace(disk);
@@ -225,8 +230,6 @@ namespace CdData
                 {
                     // Create xNode with DirName
                     XmlElement elm = this.CreateChildNode(eNode, GetIOName(dirs[i],IOType.IODirectory), null, null, GetIODate(dirs[i],IOType.IODirectory), IOType.IODirectory);
-                    // This counter is never reset, so calling StartScanDisk again on the same
-                    // instance adds to the previous totals.
                     cFolders++;
 
                     // Call recursive method to carry all elements below
@@ -273,15 +276,15 @@ namespace CdData
         {
             try
             {                
-                // The running total is never reset between scans, so reusing the same instance
-                // carries progress over from the previous disc.
                 computeSpace += lenghtFile;
 
                 // Cast to Single to avoid OverFlowException Error
                 float progressValue = (Convert.ToSingle(computeSpace) / Convert.ToSingle(this.totalSpace)) * 100;
                  
-                // Set ProgressBar.Value=0 to Max (Total Space)                
-                progBar.Value = Convert.ToInt32(progressValue);
+                // Set ProgressBar.Value=0 to Max (Total Space); a drive whose total space could
+                // not be read leaves the bar where it is
+                if (this.totalSpace > 0)
+                    progBar.Value = Convert.ToInt32(progressValue);
 
                 // Refeche progressBar status
                 Form parentForm = this.progBar.FindForm();
@@ -383,7 +386,10 @@ namespace CdData
             }
             catch (IOException)
             {
-                return null;
+                // A folder that is there but cannot be read is listed as empty, so the scan goes
+                // on without it; a drive or folder that is not there still fails the scan
+                if (!Directory.Exists(path)) throw;
+                return new string[0];
             }
         }
                

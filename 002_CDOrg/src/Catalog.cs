@@ -469,6 +469,11 @@ namespace CDOrg
 					XmlElement	cutEl	= xmlCat.GetElementById( nIdCut );
 					XmlElement	parEl	= xmlCat.GetElementById( nIdPar );
 					
+					// Nor into a node of its own subtree, which would leave with it.
+					for( XmlNode upEl = parEl; upEl != null; upEl = upEl.ParentNode )
+						if( upEl == cutEl )
+							return null;
+					
 					// A deep copy is taken before removal, so the subtree and its ids move
 					// together to the new parent.
 					XmlNode curNode		= cutEl.CloneNode( true );
@@ -547,8 +552,8 @@ namespace CDOrg
 					
 					newCatPath	= newCatPath + nodeName;
 					
-					// The return value 1 means nothing changed: either the name is the same or a
-					// catalog with that name exists.
+					// The return value 1 means nothing changed because a catalog with that name
+					// exists. The same name keeps the folder and changes only the description.
 					if( newCatPath != Configuration.PathToCurCat )
 					{
 						if( !CheckIfCatExist( newCatPath ) )
@@ -559,12 +564,11 @@ namespace CDOrg
 						else
 							return 1;
 					}
-					else
-						return 1;
 				}
 				
-				// The document is reloaded from the current path, which may have just moved, so
-				// later saves go to the new location.
+				// The document and its path are taken again from the current path, which may have
+				// just moved, so this and later saves go to the new location.
+				pathToCurCatalog	= Configuration.PathToCurCat + @"\catalog.xml";
 				xmlCat		= new XmlDocument();
 				xmlCat.XmlResolver = null;
 				xmlCat.Load( Configuration.PathToCurCat + @"\catalog.xml" );

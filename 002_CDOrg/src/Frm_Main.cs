@@ -466,6 +466,10 @@ namespace CDOrg
 			tbar_lvInfo.Update();
 			// TypeItem.None falls to the default branch, which disables every catalog command.
 			SetWorkSpaceMenuTb(TypeItem.None);			
+			// A node cut from the closed catalog can no longer be pasted.
+			cutTVNode				= null;
+			tbtn_Paste.Enabled		= false;
+			mi_Edit_PASTE.Enabled	= false;
 		}
 		//************************************************************************
 		// Description: Create new Folder (in selected Catalog/Folder/CD)
@@ -820,7 +824,9 @@ namespace CDOrg
 		{
 			try
 			{
-				if (cutTVNode != null)
+				// A node that left the tree, because its catalog was closed, switched or
+				// reopened or the node was deleted, is not pasted.
+				if (cutTVNode != null && cutTVNode.TreeView == tv_Catalog)
 					DragTVNode(cutTVNode , tv_Catalog.SelectedNode);
 				
 				// The stored node is cleared after one paste, so each Cut allows exactly one
@@ -1380,8 +1386,9 @@ namespace CDOrg
 					case TypeItem.File:
 					{
 						// A file's extension is held in the second column, so the name is rebuilt.
-						// For example, "readme" and "txt" become "readme.txt".
-						str_SelItem = str_SelItem + "." + lv_CatData.SelectedItems[0].SubItems[1].Text;
+						// For example, "readme" and "txt" become "readme.txt"; no extension adds no dot.
+						if (lv_CatData.SelectedItems[0].SubItems[1].Text != "")
+							str_SelItem = str_SelItem + "." + lv_CatData.SelectedItems[0].SubItems[1].Text;
 						System.Windows.Forms.Clipboard.SetDataObject(str_SelItem , true);
 						break;
 					}

@@ -107,9 +107,9 @@ namespace CDOrg
             }
             catch (Exception ex)
             {
-                // Errors are caught at each level of the recursion. A failed folder is reported,
-                // and its siblings under the same parent are skipped.
-                MessageBox.Show("Cannot create a specific Folder!\n" + ex.Message, "CDOrg 0.9", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // A failed folder stops the whole catalog: the error goes up to CreateCatalogData,
+                // which reports it and keeps the wizard open instead of finishing.
+                throw new Exception("Cannot create a specific Folder!\n" + ex.Message, ex);
             }
         }
         #endregion
@@ -191,6 +191,7 @@ namespace CDOrg
             this.newCatWiz2 = new UC_Catalog_Wizard_2();
             this.newCatWiz3 = new UC_Catalog_Wizard_3();
 		    PANE_MAIN.Controls.AddRange(new System.Windows.Forms.Control[]{this.newCatWiz1, this.newCatWiz2, this.newCatWiz3});
+            this.CreateStepOne();
         }
 
 		private void BTN_FINISH_Click(object sender, System.EventArgs e)

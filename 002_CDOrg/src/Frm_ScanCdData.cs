@@ -94,10 +94,13 @@ namespace CDOrg
 			
 			tb_label.Text = DriveName;
 			// Setting SelectedIndex may raise SelectedIndexChanged, which reloads tb_label for the
-			// newly chosen drive.
-			drlbx_scandr.SelectedIndex = Configuration.CurrentDrive;
+			// newly chosen drive. A position past the end of the list selects no drive.
+			if (Configuration.CurrentDrive < drlbx_scandr.Items.Count)
+				drlbx_scandr.SelectedIndex = Configuration.CurrentDrive;
 
 			TreeNode trNodeSel=GetSelFolder(tvMain);
+			// With no folder, the scan reports that it cannot create the catalogue node.
+			if (trNodeSel==null) return;
 			lab_fol.Text = trNodeSel.Text;
 			lab_fol.Tag = trNodeSel.Tag;
 
@@ -169,8 +172,8 @@ namespace CDOrg
 		{
 			try
 			{
-				// Returns null and adds nothing when the main tree has no selected node.
-				if (tvMain.SelectedNode !=null)
+				// Returns null and adds nothing when the main tree is empty.
+				if (tvMain.Nodes.Count > 0)
 				{
 					// Image index 3 is used for both the normal and the selected image.
 					TreeNode trChildNode = new TreeNode(((XmlNode)elNew.Attributes["name"]).Value,3,3);
@@ -221,13 +224,22 @@ namespace CDOrg
 			// and blocks painting until it ends.
 			frm_process.Update();
 			string fName = this.StartScanProcess();
-			if(fName!=null)
+			// Without a catalogue entry, no contents file is saved for it.
+			XmlElement elNew = fName!=null ? CreateCatCdNode(fName) : null;
+			if(elNew!=null)
 			{
-				XmlElement elNew = CreateCatCdNode(fName);
 				AddChildTvCd(elNew);
 				// The contents file is saved under the name made by GenFileName, which is the same
 				// name written into the catalogue entry.
-				oScan.SaveDoc(Configuration.PathToCurCat+"\\"+fName);
+				try
+				{
+					oScan.SaveDoc(Configuration.PathToCurCat+"\\"+fName);
+				}
+				catch(Exception exc)
+				{
+					MessageBox.Show("Could not save the CD contents!\n"+exc.Message,
+						"CDOrg 0.9",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				}
 			}
 			frm_process.Close();
 			this.Close();

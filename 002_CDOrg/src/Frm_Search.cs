@@ -225,12 +225,12 @@ namespace CDOrg
 
 		#region "Advance Calsses"
 		/// <summary>
-		/// Hides the disc list on any change of this radio button, whether it became checked or
-		/// unchecked.
+		/// Shows the disc list while the whole catalog is not chosen, that is while the option to
+		/// select discs is, and hides it again otherwise.
 		/// </summary>
 		private void RB_WHOLE_CAT_CheckedChanged(object sender, System.EventArgs e)
 		{
-			this.LV_CHECK_CD.Visible = false;
+			this.LV_CHECK_CD.Visible = !this.RB_WHOLE_CAT.Checked;
 		}
 		#endregion
 

@@ -55,8 +55,8 @@ namespace CDOrg
                 listviewY = (System.Windows.Forms.ListViewItem)second;
 
                 // The parent-folder entry goes first regardless of sort order, because these returns
-                // skip the ascending/descending step below.
-                if (listviewX.Text == "[..]") { return -1; }
+                // skip the ascending/descending step below; compared with itself it is equal.
+                if (listviewX.Text == "[..]") { return (listviewY.Text == "[..]") ? 0 : -1; }
                 if (listviewY.Text == "[..]") { return 1; }
 
                 // Entries whose text starts with "[" (folders) go before those that don't, again

@@ -46,6 +46,8 @@ namespace CDRomDevice
 					mciSendString("open cdaudio alias cd", null, 0, 0);
 					// set door parameter to open
 					mciSendString("set cd door open", null, 0, 0);
+					// close device, so the next request can open it again
+					mciSendString("close cd", null, 0, 0);
 					break;
 				// Any value outside the two enum members matches no case and does nothing.
 				case CdromDoorAction.closeDoor:
@@ -53,6 +55,8 @@ namespace CDRomDevice
 					mciSendString("open cdaudio alias cd", null, 0, 0);
 					// set door parameter to closed
 					mciSendString("set cd door closed", null, 0, 0);
+					// close device, so the next request can open it again
+					mciSendString("close cd", null, 0, 0);
 					break;
 			}   
 		}

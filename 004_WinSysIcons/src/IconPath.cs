@@ -17,6 +17,12 @@ namespace WinSysIcons {
           int nIconIndex, out IntPtr phiconLarge, out IntPtr phiconSmall, uint nIcons );
 
         /// <summary>
+        /// Dll function to free an icon handle that ExtractIconEx gave
+        /// </summary>
+        [DllImport("user32.dll")]
+        private static extern bool DestroyIcon( IntPtr hIcon );
+
+        /// <summary>
         /// Main class constructor
         /// </summary>
         public IconPath() { }
@@ -35,9 +41,12 @@ namespace WinSysIcons {
                 // exception from FromHandle and becomes null.
                 ExtractIconEx( strPath, iconIndex, out large, out small, 1 );
                 Icon temp;
-                // A true size picks the small icon handle, false the large one.
-                if ( size ) temp = Icon.FromHandle( small );
-                else temp = Icon.FromHandle( large );
+                // A true size picks the small icon handle, false the large one. The icon is a
+                // copy, so both handles are freed.
+                if ( size ) temp = (Icon)Icon.FromHandle( small ).Clone();
+                else temp = (Icon)Icon.FromHandle( large ).Clone();
+                DestroyIcon( large );
+                DestroyIcon( small );
                 return temp;
             } catch {
                 return null;

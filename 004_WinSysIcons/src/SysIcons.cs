@@ -90,11 +90,12 @@ namespace WinSysIcons {
                     // A non-numeric index throws and the extension is skipped.
                     iconIndex = int.Parse( icPath.Remove( 0, icPath.LastIndexOf( ',' ) + 1 ) );
                     icPath = icPath.Substring( 0, icPath.LastIndexOf( ',' ) );
-                    if ( icPath.StartsWith( "\"" ) && icPath.EndsWith( "\"" ) ) {
-                        icPath = icPath.Remove( 0, 1 );
-                        icPath = icPath.Remove( icPath.Length - 1, 1 );
-                    }
                 } else iconIndex = 0;
+                // Quotes around the path go, with an index or without one.
+                if ( icPath.StartsWith( "\"" ) && icPath.EndsWith( "\"" ) ) {
+                    icPath = icPath.Remove( 0, 1 );
+                    icPath = icPath.Remove( icPath.Length - 1, 1 );
+                }
                 IconPath sysClass = new IconPath();
                 Icon ic = sysClass.GetIcon( icPath, iconIndex, true );
                 if ( ic != null ) {

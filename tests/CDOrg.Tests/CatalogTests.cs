@@ -45,18 +45,20 @@ namespace CDOrg.Tests
 			Assert.Equal(new[] { "Jazz", "Rock" }, cat.ReadCatalogNames().OrderBy(n => n).ToArray());
 			Assert.Throws<Exception>(() => cat.CreateNewCatalog("Rock", ""));
 
-			// A catalog opened by a path the system gave: the same name changes nothing, another
-			// catalog's name is refused, a new one renames its folder beside it
+			// A catalog opened by a path the system gave: the same name changes only the
+			// description, a new one renames its folder beside it, and later saves follow it
 			Configuration.PathToCurCat = appDir + "/data/Rock";
 			TagInfoItem tag = new TagInfoItem();
 			tag.typeItem = TypeItem.Catalog;
 			tag.IdNode = "id0001";
 			string name = "Rock";
-			Assert.Equal(1, cat.ReplaceCatNodeAttr(tag, ref name, "d"));
+			Assert.Equal(0, cat.ReplaceCatNodeAttr(tag, ref name, "d"));
+			Assert.Equal("d", new Catalog(appDir + "/data/Rock/catalog.xml").XmlCat.DocumentElement.GetAttribute("desc"));
 			name = " Po*p ";
 			Assert.Equal(0, cat.ReplaceCatNodeAttr(tag, ref name, "d"));
 			Assert.Equal("Pop", name);
-			Assert.True(File.Exists(Path.Combine(appDir, "data", "Pop", "catalog.xml")));
+			cat.CreateCatalogNode("id0001", TypeItem.Folder, "Live", "", null);
+			Assert.NotNull(new Catalog(Path.Combine(appDir, "data", "Pop", "catalog.xml")).XmlCat.SelectSingleNode("/catalog[@name='Pop']/folder[@name='Live']"));
 		}
 
 		[Fact]
@@ -79,6 +81,7 @@ namespace CDOrg.Tests
 			comparer.OrderOfSort = SortOrder.Descending;
 			lv.Sort();
 			Assert.Equal(new[] { "[..]", "[dir]", "b", "a" }, lv.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
+			Assert.Equal(0, comparer.Compare(lv.Items[0], lv.Items[0]));
 			form.Close();
 		}
 

@@ -48,6 +48,14 @@ namespace CDOrg.Tests
 			withBar.StartScanDisk(disc, "<listing/>", bar);
 			Assert.Equal("listing", withBar.XmlDoc.DocumentElement.Name);
 			Assert.Equal(5, withBar.XmlDoc.DocumentElement.SelectNodes("//f").Count);
+
+			// A second disc on the same instance counts from zero: here a disc filled to 3/4 by one file
+			using (FileStream big = File.Create(Path.Combine(disc, "docs", "big.iso")))
+				big.SetLength(new CdromDevice().GetTotalSpace(disc) / 4 * 3);
+			withBar.StartScanDisk(disc, null, bar);
+			withBar.StartScanDisk(disc, null, bar);
+			Assert.Equal("6", withBar.XmlDoc.DocumentElement.GetAttribute("files"));
+			Assert.Equal("2", withBar.XmlDoc.DocumentElement.GetAttribute("folders"));
 			form.Close();
 		}
 

@@ -201,12 +201,28 @@ namespace CDOrg.Tests
 			doc.Load(Configuration.PathToCurCat + "/catalog.xml");
 			Assert.NotNull(doc.SelectSingleNode("/catalog/folder[@name='A']/folder[@name='B']/cd[@name='JazzCD']"));
 
+			// Not into its own subfolder, and not once its catalog was opened again
+			string idA = ((TagInfoItem)Node(tv, "A").Tag).IdNode, idB = ((TagInfoItem)Node(tv, "A").Nodes[0].Tag).IdNode;
+			Assert.Null(new Catalog(Configuration.PathToCurCat + @"\catalog.xml").CutTVNode(idA, idB));
+			tv.SelectedNode = Node(tv, "A");
+			Sandbox.Call(main, "CutSelTVNode");
+			Sandbox.Call(main, "cb_Catalogs_SelectionChangeCommitted", null, EventArgs.Empty);
+			tv.SelectedNode = tv.Nodes[0];
+			Sandbox.Call(main, "PasteSelectedTVNode");
+			Assert.Equal(new[] { "A" }, Names(tv.Nodes[0].Nodes));
+			doc.Load(Configuration.PathToCurCat + "/catalog.xml");
+			Assert.NotNull(doc.SelectSingleNode("/catalog/folder[@name='A']/folder[@name='B']/cd[@name='JazzCD']"));
+
 			new Catalog(Configuration.PathToCurCat + @"\catalog.xml").DeleteTVNode(Node(tv, "A"));
 			doc.Load(Configuration.PathToCurCat + "/catalog.xml");
 			Assert.Null(doc.SelectSingleNode("//folder"));
 			Assert.Null(doc.SelectSingleNode("//cd"));
 			Assert.False(File.Exists(Configuration.PathToCurCat + "/Jazz1.xml"));
 			Assert.Empty(tv.Nodes[0].Nodes);
+
+			Sandbox.Call(main, "CutSelTVNode");
+			Sandbox.Call(main, "CloseCatalog");
+			Assert.False(Sandbox.Get<MenuItem>(main, "mi_Edit_PASTE").Enabled);
 		}
 
 		[Fact]
@@ -261,6 +277,9 @@ namespace CDOrg.Tests
 			Frm_Search search = new Frm_Search(tv, lv);
 			search.Show();
 			ListView results = Sandbox.Get<ListView>(search, "lv_results");
+			Sandbox.Get<TabControl>(search, "TABC_SEARCH").SelectedIndex = 1;
+			Sandbox.Get<RadioButton>(search, "RB_CHECK_CD").Checked = true;
+			Assert.True(Sandbox.Get<ListView>(search, "LV_CHECK_CD").Visible);
 
 			Sandbox.Get<ComboBox>(search, "cb_search").Text = "nothing-like-this";
 			Sandbox.Call(search, "StartSearching");
@@ -277,15 +296,28 @@ namespace CDOrg.Tests
 			Assert.Equal("notes", lv.SelectedItems[0].Text);
 			Assert.Equal("[..]", lv.Items[0].Text);
 
+			void GoToFirst(string text)
+			{
+				search = new Frm_Search(tv, lv);
+				search.Show();
+				Sandbox.Get<ComboBox>(search, "cb_search").Text = text;
+				Sandbox.Call(search, "StartSearching");
+				Sandbox.Get<ListView>(search, "lv_results").Items[0].Selected = true;
+				Sandbox.Call(search, "ActivateSearchItem");
+			}
+
 			// A file at the top of the CD opens the top
-			search = new Frm_Search(tv, lv);
-			search.Show();
-			Sandbox.Get<ComboBox>(search, "cb_search").Text = "readme";
-			Sandbox.Call(search, "StartSearching");
-			Sandbox.Get<ListView>(search, "lv_results").Items[0].Selected = true;
-			Sandbox.Call(search, "ActivateSearchItem");
+			GoToFirst("readme");
 			Assert.Equal("readme", lv.SelectedItems[0].Text);
 			Assert.DoesNotContain("[..]", lv.Items.Cast<ListViewItem>().Select(i => i.Text));
+
+			// A deeper one goes up level by level
+			GoToFirst("LICENSE");
+			StatusBar sb = Sandbox.Get<StatusBar>(main, "sb_MBottonPath");
+			Sandbox.Call(main, "LV_CatData_UpOneLevel");
+			Assert.Equal("[" + tv.SelectedNode.Text + "]:\\docs\\", sb.Text);
+			Sandbox.Call(main, "LV_CatData_UpOneLevel");
+			Assert.Equal("[" + tv.SelectedNode.Text + "]:\\", sb.Text);
 		}
 
 		[Fact]
@@ -332,6 +364,10 @@ namespace CDOrg.Tests
 			drives.SelectedIndex = 1;
 			Sandbox.Call(options, "btn_Apply_Click", null, EventArgs.Empty);
 			Assert.Equal(1, Configuration.CurrentDrive);
+			// A saved position past the end of the list, after drives were removed, selects none
+			Configuration.CurrentDrive = 99;
+			Assert.Equal(-1, Sandbox.Get<ComboBox>(new Frm_Options(), "drls_drive").SelectedIndex);
+			Assert.Equal(-1, Sandbox.Get<ComboBox>(new Frm_ScanCdData(Sandbox.Get<TreeView>(main, "tv_Catalog")), "drlbx_scandr").SelectedIndex);
 
 			Frm_AboutApp about = new Frm_AboutApp();
 			about.Show();
