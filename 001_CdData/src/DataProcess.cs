@@ -51,9 +51,6 @@ namespace CdData
         // StartScanDisk sets the current path data(start method)
         public void StartScanDisk(string disk,string xmlTemplate)
         {  
-            // Each scan counts from zero, also on an instance that scanned before
-            this.cFiles = this.cFolders = this.computeSpace = 0;
-
             if (xmlTemplate == null)
                 xmlTemplate = xmlDefTemplate;
 
@@ -72,8 +69,6 @@ namespace CdData
         public void StartScanDisk(string disk, string xmlTemplate, ProgressBar prBar)
         {
             progBar = prBar;
-            // Each scan counts from zero, also on an instance that scanned before
-            this.cFiles = this.cFolders = this.computeSpace = 0;
 
             // Get Total Space from Drive
             this.totalSpace = this.GetDriveTotalSpace(disk);
@@ -407,6 +402,8 @@ namespace CdData
 
                 // Write template just as Text
                 xmlDoc.LoadXml(template);
+                // A new listing counts from zero, also on an instance that scanned before
+                this.cFiles = this.cFolders = this.computeSpace = 0;
                 
                 return xmlDoc;
             }

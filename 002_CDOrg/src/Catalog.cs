@@ -571,14 +571,14 @@ namespace CDOrg
 				pathToCurCatalog	= Configuration.PathToCurCat + @"\catalog.xml";
 				xmlCat		= new XmlDocument();
 				xmlCat.XmlResolver = null;
-				xmlCat.Load( Configuration.PathToCurCat + @"\catalog.xml" );
+				xmlCat.Load( pathToCurCatalog );
 				
 				XmlElement	repEl	= xmlCat.GetElementById( tagNode.IdNode );
 				
 				repEl.Attributes[ "name" ].Value = nodeName;
 				repEl.Attributes[ "desc" ].Value = nodeDesc;
 				
-				xmlCat.Save( Configuration.PathToCurCat + @"\catalog.xml" );
+				xmlCat.Save( pathToCurCatalog );
 				
 				return	0;
 			}

@@ -45,8 +45,9 @@ namespace CDOrg
 			// The drive is kept as a position in the drive list, so it reads back whatever drive
 			// sits at that position. A position past the end of the list, after drives were
 			// removed, selects no drive.
-			if (Configuration.CurrentDrive < this.drls_drive.Items.Count)
-				this.drls_drive.SelectedIndex = Configuration.CurrentDrive;
+			int curDrive = Configuration.CurrentDrive;
+			if (curDrive < this.drls_drive.Items.Count)
+				this.drls_drive.SelectedIndex = curDrive;
 		}
 
 

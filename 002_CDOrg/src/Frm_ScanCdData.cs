@@ -95,8 +95,9 @@ namespace CDOrg
 			tb_label.Text = DriveName;
 			// Setting SelectedIndex may raise SelectedIndexChanged, which reloads tb_label for the
 			// newly chosen drive. A position past the end of the list selects no drive.
-			if (Configuration.CurrentDrive < drlbx_scandr.Items.Count)
-				drlbx_scandr.SelectedIndex = Configuration.CurrentDrive;
+			int curDrive = Configuration.CurrentDrive;
+			if (curDrive < drlbx_scandr.Items.Count)
+				drlbx_scandr.SelectedIndex = curDrive;
 
 			TreeNode trNodeSel=GetSelFolder(tvMain);
 			// With no folder, the scan reports that it cannot create the catalogue node.
