@@ -163,7 +163,7 @@ namespace CDOrg
 		{
 			// Runs on Load, after InitializeComponent, so this text replaces the designer's
 			// version string.
-			LAB_VER.Text="CDOrg 0.9";
+			LAB_VER.Text=Configuration.AppVer;
 		}
 	}
 }

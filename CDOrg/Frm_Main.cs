@@ -181,7 +181,7 @@ namespace CDOrg
 			}
 			catch (Exception e)
 			{
-				MessageBox.Show( "Cannot read catalog data\n" + e.Message , "CDOrg 0.9" , MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show( "Cannot read catalog data\n" + e.Message , Configuration.AppVer , MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		
@@ -207,13 +207,13 @@ namespace CDOrg
 			}
 			catch (Exception e)
 			{
-				MessageBox.Show( "Cannot inicialize ListView settings\n" + e.Message , "CDOrg 0.9" , MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show( "Cannot inicialize ListView settings\n" + e.Message , Configuration.AppVer , MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		
 		private void Inicialize_AppSettings()
 		{
-			this.Text				= "CDOrg 0.9";
+			this.Text				= Configuration.AppVer;
 			tbtn_Paste.Enabled		= false;
 			// Paste becomes available only after a Cut stores a node.
 			mi_Edit_PASTE.Enabled	= false;;
@@ -254,7 +254,7 @@ namespace CDOrg
 			}
 			catch (Exception e)
 			{
-				MessageBox.Show( "Cannot read catalog names\n" + e.Message , "CDOrg 0.9" , MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show( "Cannot read catalog names\n" + e.Message , Configuration.AppVer , MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}		
 		//+++++++++++++++++++++++++++++++++++++
@@ -314,7 +314,7 @@ namespace CDOrg
 			}
 			catch (Exception e)
 			{
-				MessageBox.Show( "Cannot create a new catalog\n" + e.Message , "CDOrg 0.9" , MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show( "Cannot create a new catalog\n" + e.Message , Configuration.AppVer , MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		
@@ -327,7 +327,7 @@ namespace CDOrg
 			{
 				// The prompt names the selected tree node, but the catalog that gets deleted is
 				// the one at PathToCurCat.
-				DialogResult dlRes = MessageBox.Show("Do you really want to delete selected catalog " + tv_Catalog.SelectedNode.Text + "?" ,"CDOrg 0.9" , MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+				DialogResult dlRes = MessageBox.Show("Do you really want to delete selected catalog " + tv_Catalog.SelectedNode.Text + "?" ,Configuration.AppVer , MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 				
 				if (dlRes == DialogResult.Yes)
 				{
@@ -343,7 +343,7 @@ namespace CDOrg
 			}
 			catch (Exception e)
 			{
-				MessageBox.Show( "Cannot delete current catalog\n" + e.Message , "CDOrg 0.9" , MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show( "Cannot delete current catalog\n" + e.Message , Configuration.AppVer , MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		
@@ -397,27 +397,27 @@ namespace CDOrg
 				case SortType.Name:
 					ctrlExt.SynchConMiMi(cmi_tbtn_SName, cm_MainTBar_Sort.MenuItems);
 					ctrlExt.SynchConMiMi(mi_View_S_Name , mi_View_SORT.MenuItems);
-					// IndexOfColumnName looks the column up by header text. Renaming a header
-					// breaks this lookup.
-					SortColumn(ctrlExt.IndexOfColumnName(lv_CatData.Columns,"Name"));
+					// IndexOfColumnName looks the column up by the header text that
+					// SetListViewCol gave it.
+					SortColumn(ctrlExt.IndexOfColumnName(lv_CatData.Columns,ControlExt.colName));
 					break;
 				
 				case SortType.Ext:
 					ctrlExt.SynchConMiMi(cmi_tbtn_SExt , cm_MainTBar_Sort.MenuItems);
 					ctrlExt.SynchConMiMi(mi_View_S_Ext , mi_View_SORT.MenuItems);
-					SortColumn(ctrlExt.IndexOfColumnName(lv_CatData.Columns,"Ext"));
+					SortColumn(ctrlExt.IndexOfColumnName(lv_CatData.Columns,ControlExt.colExt));
 					break;
 				
 				case SortType.Size:
 					ctrlExt.SynchConMiMi(cmi_tbtn_SSize , cm_MainTBar_Sort.MenuItems);
 					ctrlExt.SynchConMiMi(mi_View_S_Size , mi_View_SORT.MenuItems);
-					SortColumn(ctrlExt.IndexOfColumnName(lv_CatData.Columns,"Size"));
+					SortColumn(ctrlExt.IndexOfColumnName(lv_CatData.Columns,ControlExt.colSize));
 					break;
 				
 				case SortType.Date:
 					ctrlExt.SynchConMiMi(cmi_tbtn_SDate , cm_MainTBar_Sort.MenuItems);
 					ctrlExt.SynchConMiMi(mi_View_S_Date , mi_View_SORT.MenuItems);
-					SortColumn(ctrlExt.IndexOfColumnName(lv_CatData.Columns,"Date"));
+					SortColumn(ctrlExt.IndexOfColumnName(lv_CatData.Columns,ControlExt.colDate));
 					break;
 
 			}
@@ -525,7 +525,7 @@ namespace CDOrg
 			}
 			catch (Exception e)
 			{
-				MessageBox.Show( e.Message , "CDOrg 0.9" , MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show( e.Message , Configuration.AppVer , MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		
@@ -549,7 +549,7 @@ namespace CDOrg
 			}
 			catch (Exception e)
 			{
-				MessageBox.Show( "Could not open selected catalog\n" + e.Message , "CDOrg 0.9" , MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show( "Could not open selected catalog\n" + e.Message , Configuration.AppVer , MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		//************************************************************************
@@ -565,7 +565,7 @@ namespace CDOrg
 				// only through DeleteCurrentCatalog.
 				if (tagItem.typeItem != TypeItem.Catalog)
 				{
-					DialogResult dlRes = MessageBox.Show("Do you really want to delete selected " + tagItem.typeItem + " " + tv_Catalog.SelectedNode.Text + "?" ,"CDOrg 0.9" , MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+					DialogResult dlRes = MessageBox.Show("Do you really want to delete selected " + tagItem.typeItem + " " + tv_Catalog.SelectedNode.Text + "?" ,Configuration.AppVer , MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 					
 					if (dlRes  == DialogResult.Yes)
 					{
@@ -838,7 +838,7 @@ namespace CDOrg
 			}
 			catch (Exception e)
 			{
-				MessageBox.Show( "Cannot paste current Node! \n" + e.Message , "CDOrg 0.9" , MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show( "Cannot paste current Node! \n" + e.Message , Configuration.AppVer , MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		
@@ -898,7 +898,7 @@ namespace CDOrg
 			}
 			catch (Exception e)
 			{
-				MessageBox.Show( "Cannot move current Node! \n" + e.Message , "CDOrg 0.9" , MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show( "Cannot move current Node! \n" + e.Message , Configuration.AppVer , MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		//************************************************************************
@@ -1119,16 +1119,16 @@ namespace CDOrg
 			ControlExt ctrlExt	= new ControlExt();
 			
 			// Clicks on headers other than Name, Ext, Size and Date do nothing.
-			if(e.Column == ctrlExt.IndexOfColumnName(lv_CatData.Columns,"Name"))
+			if(e.Column == ctrlExt.IndexOfColumnName(lv_CatData.Columns,ControlExt.colName))
 				SetSortType(SortType.Name);
 			else 
-				if(e.Column == ctrlExt.IndexOfColumnName(lv_CatData.Columns,"Ext"))
+				if(e.Column == ctrlExt.IndexOfColumnName(lv_CatData.Columns,ControlExt.colExt))
 					SetSortType(SortType.Ext);
 				else 
-					if(e.Column == ctrlExt.IndexOfColumnName(lv_CatData.Columns,"Size"))
+					if(e.Column == ctrlExt.IndexOfColumnName(lv_CatData.Columns,ControlExt.colSize))
 						SetSortType(SortType.Size);
 					else 
-						if(e.Column == ctrlExt.IndexOfColumnName(lv_CatData.Columns,"Date"))
+						if(e.Column == ctrlExt.IndexOfColumnName(lv_CatData.Columns,ControlExt.colDate))
 							SetSortType(SortType.Date);
 		}
 		
@@ -1314,8 +1314,7 @@ namespace CDOrg
 					else cmi_TV_Delete.Enabled =true;
 
 					// The menu text is switched between the two constants, and the click handler
-					// chooses its action by comparing the text. The strings in both places must
-					// stay equal.
+					// chooses its action by comparing the text with them.
 					if (tv_Catalog.SelectedNode.IsExpanded) cmi_TV_ExpCol.Text = strMiCollapse;
 					else cmi_TV_ExpCol.Text = strMiExpand;
 
@@ -1343,14 +1342,13 @@ namespace CDOrg
 			MenuItem mi	= (MenuItem)sender;
 			switch (mi.Text)
 			{
-				// These literals must match strMiExpand and strMiCollapse.
-				case "Expand All":
+				case strMiExpand:
 				{
 					tv_Catalog.SelectedNode.ExpandAll();
 					break;
 				}
 		
-				case "Collapse":
+				case strMiCollapse:
 				{
 					tv_Catalog.SelectedNode.Collapse();
 					break;

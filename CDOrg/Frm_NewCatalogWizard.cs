@@ -77,7 +77,7 @@ namespace CDOrg
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Cannot create specific Catalog!\n" + ex.Message, "CDOrg 0.9", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Cannot create specific Catalog!\n" + ex.Message, Configuration.AppVer, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // When creation fails, the wizard returns to step two so the name and description
                 // can be edited, and the step counter is kept in line with the visible step.
                 this.CreateStepTwo();

@@ -65,7 +65,7 @@ namespace CDOrg
             }
             catch (Exception ex) 
             {
-                MessageBox.Show("Cannot read catalogs from local computer! \n" + ex.Message, "CDOrg 0.9", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Cannot read catalogs from local computer! \n" + ex.Message, Configuration.AppVer, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
@@ -95,7 +95,7 @@ namespace CDOrg
             }
             catch(Exception ex)
             {
-                MessageBox.Show("Cannot browse a Catalog!   \n" + ex.Message, "CDOrg 0.9", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Cannot browse a Catalog!   \n" + ex.Message, Configuration.AppVer, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -142,7 +142,7 @@ namespace CDOrg
 			catch(Exception exc)
 			{
 				MessageBox.Show("Could not scaning current drive!\n"+exc.Message,
-					"CDOrg 0.9",MessageBoxButtons.OK,MessageBoxIcon.Error);
+					Configuration.AppVer,MessageBoxButtons.OK,MessageBoxIcon.Error);
 				return null;
 			}
 		}
@@ -163,7 +163,7 @@ namespace CDOrg
 			catch(Exception exc)
 			{
 				MessageBox.Show("Could not create catalog node!\n"+exc.Message,
-					"CDOrg 0.9",MessageBoxButtons.OK,MessageBoxIcon.Error);
+					Configuration.AppVer,MessageBoxButtons.OK,MessageBoxIcon.Error);
 				return null;
 			}
 
@@ -197,7 +197,7 @@ namespace CDOrg
 			catch(Exception exc)
 			{
 				MessageBox.Show("Could not create TreeView node!\n"+exc.Message,
-					"CDOrg 0.9",MessageBoxButtons.OK,MessageBoxIcon.Error);
+					Configuration.AppVer,MessageBoxButtons.OK,MessageBoxIcon.Error);
 				return null;
 			}
 		}
@@ -239,7 +239,7 @@ namespace CDOrg
 				catch(Exception exc)
 				{
 					MessageBox.Show("Could not save the CD contents!\n"+exc.Message,
-						"CDOrg 0.9",MessageBoxButtons.OK,MessageBoxIcon.Error);
+						Configuration.AppVer,MessageBoxButtons.OK,MessageBoxIcon.Error);
 				}
 			}
 			frm_process.Close();

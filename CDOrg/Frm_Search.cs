@@ -111,7 +111,7 @@ namespace CDOrg
 			}
 			catch(Exception er)
 			{
-				MessageBox.Show("Could not set on current item" + er.Message, "CDOrg 0.9", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("Could not set on current item" + er.Message, Configuration.AppVer, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			// Runs on success and on failure alike, so activating a result always closes the
 			// dialog.
@@ -153,7 +153,7 @@ namespace CDOrg
 			}
 			catch(Exception er)
 			{
-				MessageBox.Show("Could not searching in catalog \n" + er.Message, "CDOrg 0.9", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("Could not searching in catalog \n" + er.Message, Configuration.AppVer, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 

@@ -70,7 +70,7 @@ namespace CDOrg
                 // The size column is found by its header name on every comparison, so moving that
                 // column doesn't break numeric sorting. If no column is named "Size", sorting uses
                 // text comparison only.
-                int valIndex = g.IndexOfColumnName(listviewX.ListView.Columns, "Size");
+                int valIndex = g.IndexOfColumnName(listviewX.ListView.Columns, ControlExt.colSize);
 
                 if (sortColumn == valIndex)
                 {
