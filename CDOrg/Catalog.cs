@@ -61,12 +61,8 @@ namespace CDOrg
 			{
 				try
 				{
-					string sQueryString	= "//cd";
-
 					// Matches cd elements at any depth, including those inside nested folders.
-					XmlNodeList	lstNodes = xmlCat.SelectNodes( sQueryString );
-
-					return lstNodes;
+					return xmlCat.SelectNodes( "//cd" );
 				}
 				catch
 				{
@@ -383,7 +379,6 @@ namespace CDOrg
 		/// <returns>String with new random id</returns>
 		public string GetIdCatalog( XmlDocument xmlDoc )
 		{
-			XmlElement	newEl;
 			string		idNode;
 			
 			Random		rndId	= new Random();
@@ -394,7 +389,7 @@ namespace CDOrg
 				// Next(1, 999999) yields 1 to 999998.
 				idNode		= "id" + rndId.Next( 1, 999999 ).ToString();
 			}
-			while( ( newEl = xmlDoc.GetElementById( idNode ) ) != null );
+			while( xmlDoc.GetElementById( idNode ) != null );
 			
 			return	idNode;
 		}
@@ -627,8 +622,6 @@ namespace CDOrg
 		{
 			try
 			{
-				TreeNode	trNode	= null;
-				
 				// The start node is compared first, then each child, then the child's subtree,
 				// depth first.
 				if( ( (TagInfoItem) parNode.Tag ).IdNode == nodeId)
@@ -643,7 +636,7 @@ namespace CDOrg
 						return curNode;
 				}
 				
-				return	trNode;
+				return	null;
 			}
 			catch
 			{

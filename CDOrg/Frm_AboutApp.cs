@@ -59,7 +59,7 @@ namespace CDOrg
 			this.BTN_OK.TabIndex = 0;
 			this.BTN_OK.Text = "&OK";
 			this.LAB_CDORG.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.LAB_CDORG.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, (System.Drawing.FontStyle) System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.LAB_CDORG.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
 			this.LAB_CDORG.Location = new System.Drawing.Point(73, 8);
 			this.LAB_CDORG.Name = "LAB_CDORG";
 			this.LAB_CDORG.Size = new System.Drawing.Size(200, 23);

@@ -123,7 +123,7 @@ namespace CDOrg
 			this.TB_NAME.Size = new System.Drawing.Size(416, 20);
 			this.TB_NAME.TabIndex = 0;
 			this.TB_NAME.Text = "";
-			this.LAB_Name.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.LAB_Name.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
 			this.LAB_Name.Location = new System.Drawing.Point(16, 24);
 			this.LAB_Name.Name = "LAB_Name";
 			this.LAB_Name.Size = new System.Drawing.Size(64, 24);
@@ -133,7 +133,7 @@ namespace CDOrg
 			this.GB_Name.Controls.AddRange(new System.Windows.Forms.Control[] {
                                                                               this.LAB_Name});
 			this.GB_Name.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.GB_Name.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, (System.Drawing.FontStyle) System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.GB_Name.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
 			this.GB_Name.Location = new System.Drawing.Point(9, 8);
 			this.GB_Name.Name = "GB_Name";
 			this.GB_Name.Size = new System.Drawing.Size(512, 83);

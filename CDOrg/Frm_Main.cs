@@ -873,7 +873,7 @@ namespace CDOrg
 				}
 				
 				// Test of a hittig in siblings Nodes
-				TreeNode orgNode  = catalog.SearchTreeNode( selNode , desNodeTagItem.IdNode.ToString()); 
+				TreeNode orgNode  = catalog.SearchTreeNode( selNode , desNodeTagItem.IdNode); 
 									
 				if (desNode.Equals(selNode) || orgNode != null)
 					return;
@@ -881,11 +881,9 @@ namespace CDOrg
 				if (!selNode.Parent.Equals(desNode))
 				{
 					// Cut off this node with it childrens in Catalog.xml
-					TagInfoItem selTagItem	= (TagInfoItem)selNode.Tag;
-					TagInfoItem desTagItem	= (TagInfoItem)desNode.Tag;
 					// The XML is updated before the tree. If CutTVNode throws, the tree is left
 					// unchanged and the catch shows the error.
-					catalog.CutTVNode(selTagItem.IdNode , desTagItem.IdNode);
+					catalog.CutTVNode(selNodeTagItem.IdNode , desNodeTagItem.IdNode);
 
 					// Drop node on its new destination node in TreeView
 					TreeNode nwNode = (TreeNode)selNode.Clone();
@@ -967,7 +965,7 @@ namespace CDOrg
 				case TypeItem.Folder:
 				{
 					catalog = new Catalog(Configuration.PathToCurCat + @"\catalog.xml");
-					catalog.FillListView(lv_CatData , (TagInfoItem)e.Node.Tag);
+					catalog.FillListView(lv_CatData , tagItem);
 					
 					picbx_ItemIcon.Image = imgls_InfoPanel.Images[1];
 					lab_ItemType.Text = "Folder:";

@@ -136,8 +136,7 @@ namespace CDOrg
 				// frm_process must already be created, because its progress bar is passed to the
 				// scan.
 				oScan.StartScanDisk(SelectedDrive,null, frm_process.progbar_data);
-				string fName = oScan.GenFileName(Configuration.PathToCurCat, DriveName);
-				return fName;
+				return oScan.GenFileName(Configuration.PathToCurCat, DriveName);
 			}
 			catch(Exception exc)
 			{
@@ -156,9 +155,8 @@ namespace CDOrg
 				// A missing id is thrown so that it reaches the same message box as any other
 				// catalogue error.
 				if (idNode==null) throw new Exception();
-				XmlElement elParent = cat.CreateCatalogNode(idNode,TypeItem.CD,
+				return cat.CreateCatalogNode(idNode,TypeItem.CD,
 					tb_label.Text,tb_desc.Text,fName);
-				return elParent;
 			}
 			catch(Exception exc)
 			{
@@ -177,11 +175,11 @@ namespace CDOrg
 				if (tvMain.Nodes.Count > 0)
 				{
 					// Image index 3 is used for both the normal and the selected image.
-					TreeNode trChildNode = new TreeNode(((XmlNode)elNew.Attributes["name"]).Value,3,3);
+					TreeNode trChildNode = new TreeNode(elNew.Attributes["name"].Value,3,3);
 					TagInfoItem trTag = new TagInfoItem();
-					trTag.IdNode = ((XmlNode)elNew.Attributes["id"]).Value;
-					trTag.ItemDesc = ((XmlNode)elNew.Attributes["desc"]).Value;
-					trTag.PathToCd = ((XmlNode)elNew.Attributes["file"]).Value;
+					trTag.IdNode = elNew.Attributes["id"].Value;
+					trTag.ItemDesc = elNew.Attributes["desc"].Value;
+					trTag.PathToCd = elNew.Attributes["file"].Value;
 					trTag.typeItem=TypeItem.CD;
 					trChildNode.Tag = trTag;
 					// The parent is found by the id stored in lab_fol.Tag, so the node goes under

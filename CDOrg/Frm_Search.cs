@@ -103,7 +103,7 @@ namespace CDOrg
 				Catalog catalogo = new Catalog();
 				// The results list uses the first node of trView as the root of the whole catalog
 				// tree and finds the disc node by the IdNode stored in the item's tag.
-				TreeNode tn = catalogo.SearchTreeNode((TreeNode)trView.Nodes[0], tag.IdNode);
+				TreeNode tn = catalogo.SearchTreeNode(trView.Nodes[0], tag.IdNode);
 				trView.SelectedNode = tn;
 
 				CdDataXml cdxml = new CdDataXml();

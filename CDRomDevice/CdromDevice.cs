@@ -100,8 +100,7 @@ namespace CDRomDevice
 				cd.Get();
 		        
 				// Read property values
-                long FreeSpace = long.Parse(cd["FreeSpace"].ToString());
-		        return FreeSpace; //returned in bytes
+                return long.Parse(cd["FreeSpace"].ToString()); //returned in bytes
 			}
 			catch
 			{
@@ -125,8 +124,7 @@ namespace CDRomDevice
                 cd.Get();
 
                 // Read property values
-                long FreeSpace = long.Parse(cd["Size"].ToString());
-                return FreeSpace; //returned in bytes
+                return long.Parse(cd["Size"].ToString()); //returned in bytes
             }
             catch
             {

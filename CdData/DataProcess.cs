@@ -253,7 +253,7 @@ namespace CdData
                     if (progBar != null) this.SetProgressBarStatus(fileLenght);
                     
                     // Create xNode with fileName
-                    XmlElement elm = this.CreateChildNode(eNode, GetIOName(files[i], IOType.IOFile), GetFileExt(files[i]), this.AdjustFileSize(fileLenght.ToString()), GetIODate(files[i], IOType.IOFile), IOType.IOFile);
+                    this.CreateChildNode(eNode, GetIOName(files[i], IOType.IOFile), GetFileExt(files[i]), this.AdjustFileSize(fileLenght.ToString()), GetIODate(files[i], IOType.IOFile), IOType.IOFile);
                     cFiles++;
                 }
             }
@@ -463,7 +463,7 @@ namespace CdData
                 int cSpaces;
 
                 // Check if size.Length able to be make with %3
-                if (size.Length % (double)3 == 0)
+                if (size.Length % 3 == 0)
                     cSpaces = size.Length / 3 - 1;
                 else
                     cSpaces = size.Length / 3;
