@@ -27,13 +27,13 @@ namespace CDOrg
 
         private void BTN_CANCEL_Click(object sender, EventArgs e)
         {
-            base.Close();
+            this.Close();
         }
 
         private void btn_ok_Click(object sender, EventArgs e)
         {
             this.SelectedFolder = this.tv_folders.SelectedNode;
-            base.Close();
+            this.Close();
         }
 
         protected override void Dispose(bool disposing)
@@ -62,24 +62,24 @@ namespace CDOrg
             this.btn_ok = new Button();
             this.pan_top.SuspendLayout();
             this.pan_bottom.SuspendLayout();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.tv_folders.Dock = DockStyle.Fill;
-            this.tv_folders.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0xee);
+            this.tv_folders.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 238);
             this.tv_folders.FullRowSelect = true;
             this.tv_folders.HideSelection = false;
             this.tv_folders.ImageIndex = -1;
             this.tv_folders.Location = new Point(0, 0);
             this.tv_folders.Name = "tv_folders";
             this.tv_folders.SelectedImageIndex = -1;
-            this.tv_folders.Size = new Size(0x128, 0xed);
+            this.tv_folders.Size = new Size(296, 237);
             this.tv_folders.Sorted = true;
             this.tv_folders.TabIndex = 0;
             this.tv_folders.DoubleClick += new EventHandler(this.tv_folders_DoubleClick);
             this.lab_select.Dock = DockStyle.Top;
-            this.lab_select.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xee);
+            this.lab_select.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
             this.lab_select.Location = new Point(0, 0);
             this.lab_select.Name = "lab_select";
-            this.lab_select.Size = new Size(0x128, 0x20);
+            this.lab_select.Size = new Size(296, 32);
             this.lab_select.TabIndex = 1;
             this.lab_select.Text = "Select Folder ";
             this.lab_select.TextAlign = ContentAlignment.MiddleLeft;
@@ -92,41 +92,41 @@ namespace CDOrg
             this.btn_cancel.Click += new EventHandler(this.BTN_CANCEL_Click);
             this.pan_top.Controls.Add(this.tv_folders);
             this.pan_top.Dock = DockStyle.Fill;
-            this.pan_top.Location = new Point(0, 0x20);
+            this.pan_top.Location = new Point(0, 32);
             this.pan_top.Name = "pan_top";
-            this.pan_top.Size = new Size(0x128, 0xed);
+            this.pan_top.Size = new Size(296, 237);
             this.pan_top.TabIndex = 4;
             this.pan_bottom.Controls.Add(this.btn_ok);
             this.pan_bottom.Controls.Add(this.btn_cancel);
             this.pan_bottom.Dock = DockStyle.Bottom;
-            this.pan_bottom.Location = new Point(0, 0x10d);
+            this.pan_bottom.Location = new Point(0, 269);
             this.pan_bottom.Name = "pan_bottom";
-            this.pan_bottom.Size = new Size(0x128, 40);
+            this.pan_bottom.Size = new Size(296, 40);
             this.pan_bottom.TabIndex = 5;
             this.btn_ok.DialogResult = DialogResult.OK;
             this.btn_ok.FlatStyle = FlatStyle.System;
-            this.btn_ok.Location = new Point(0x40, 8);
+            this.btn_ok.Location = new Point(64, 8);
             this.btn_ok.Name = "btn_ok";
             this.btn_ok.TabIndex = 2;
             this.btn_ok.Text = "&OK";
             this.btn_ok.Click += new EventHandler(this.btn_ok_Click);
-            base.AcceptButton = this.btn_ok;
+            this.AcceptButton = this.btn_ok;
             this.AutoScaleBaseSize = new Size(5, 13);
-            base.CancelButton = this.btn_cancel;
-            base.ClientSize = new Size(0x128, 0x135);
-            base.Controls.Add(this.pan_top);
-            base.Controls.Add(this.lab_select);
-            base.Controls.Add(this.pan_bottom);
-            base.FormBorderStyle = FormBorderStyle.SizableToolWindow;
-            base.MaximizeBox = false;
-            base.MinimizeBox = false;
-            base.Name = "Frm_ScanSelFolder";
-            base.ShowInTaskbar = false;
-            base.StartPosition = FormStartPosition.CenterParent;
+            this.CancelButton = this.btn_cancel;
+            this.ClientSize = new Size(296, 309);
+            this.Controls.Add(this.pan_top);
+            this.Controls.Add(this.lab_select);
+            this.Controls.Add(this.pan_bottom);
+            this.FormBorderStyle = FormBorderStyle.SizableToolWindow;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "Frm_ScanSelFolder";
+            this.ShowInTaskbar = false;
+            this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Folder";
             this.pan_top.ResumeLayout(false);
             this.pan_bottom.ResumeLayout(false);
-            base.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
 
         private void tv_folders_DoubleClick(object sender, EventArgs e)
@@ -134,8 +134,8 @@ namespace CDOrg
             // Set OK explicitly because a double-click bypasses btn_ok, so the caller sees the
             // same result as pressing OK.
             this.SelectedFolder = this.tv_folders.SelectedNode;
-            base.DialogResult = DialogResult.OK;
-            base.Close();
+            this.DialogResult = DialogResult.OK;
+            this.Close();
         }
     }
 }
