@@ -278,7 +278,7 @@ namespace CDOrg
 			// message.
 			try
 			{
-				CDRomDevice.CdromDevice c = new CDRomDevice.CdromDevice();
+				CDRomDevice.CdromDevice cdRom = new CDRomDevice.CdromDevice();
 				
 				// The door state is kept only in this field and is flipped before every call. The
 				// first press sends the opposite of the enum's default value. Opening or closing
@@ -288,7 +288,7 @@ namespace CDOrg
 				else
 					curCdRomAction = CdromDoorAction.closeDoor;
 				
-				c.ToggleCdrom(curCdRomAction);
+				cdRom.ToggleCdrom(curCdRomAction);
 			}
 			catch
 			{

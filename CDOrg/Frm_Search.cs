@@ -24,7 +24,7 @@ namespace CDOrg
 		private System.Windows.Forms.Button BTN_SEARCH;
 		private System.Windows.Forms.Label LAB_SEARCH_FOR;
 		private System.Windows.Forms.CheckBox CB_DATE_BETWEEN;
-		private System.Windows.Forms.CheckBox CD_OLDER;
+		private System.Windows.Forms.CheckBox CB_OLDER;
 		private System.Windows.Forms.GroupBox GB_DATE;
 		private System.Windows.Forms.GroupBox GB_SEARCH;
 		private System.Windows.Forms.GroupBox groupBox1;
@@ -192,9 +192,9 @@ namespace CDOrg
 				this.DTP_BETW_H.Enabled = false;
 			}
 		}
-		private void CD_OLDER_CheckedChanged(object sender, System.EventArgs e)
+		private void CB_OLDER_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (this.CD_OLDER.Checked)
+			if (this.CB_OLDER.Checked)
 				this.DTP_OLDER.Enabled = true;
 			else
 				this.DTP_OLDER.Enabled = false;
@@ -264,7 +264,7 @@ namespace CDOrg
 			this.DTP_BETW_H = new System.Windows.Forms.DateTimePicker();
 			this.LAB_AND = new System.Windows.Forms.Label();
 			this.DTP_BETW_S = new System.Windows.Forms.DateTimePicker();
-			this.CD_OLDER = new System.Windows.Forms.CheckBox();
+			this.CB_OLDER = new System.Windows.Forms.CheckBox();
 			this.CB_DATE_BETWEEN = new System.Windows.Forms.CheckBox();
 			this.GB_SEARCH = new System.Windows.Forms.GroupBox();
 			this.LAB_SEARCH_FOR = new System.Windows.Forms.Label();
@@ -332,7 +332,7 @@ namespace CDOrg
 			this.GB_DATE.Controls.Add(this.DTP_BETW_H);
 			this.GB_DATE.Controls.Add(this.LAB_AND);
 			this.GB_DATE.Controls.Add(this.DTP_BETW_S);
-			this.GB_DATE.Controls.Add(this.CD_OLDER);
+			this.GB_DATE.Controls.Add(this.CB_OLDER);
 			this.GB_DATE.Controls.Add(this.CB_DATE_BETWEEN);
 			this.GB_DATE.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.GB_DATE.Location = new System.Drawing.Point(8, 64);
@@ -374,14 +374,14 @@ namespace CDOrg
 			this.DTP_BETW_S.Size = new System.Drawing.Size(144, 20);
 			this.DTP_BETW_S.TabIndex = 3;
 			// 
-			// CD_OLDER
+			// CB_OLDER
 			// 
-			this.CD_OLDER.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.CD_OLDER.Location = new System.Drawing.Point(16, 40);
-			this.CD_OLDER.Name = "CD_OLDER";
-			this.CD_OLDER.TabIndex = 2;
-			this.CD_OLDER.Text = "Not older than:";
-			this.CD_OLDER.CheckedChanged += new System.EventHandler(this.CD_OLDER_CheckedChanged);
+			this.CB_OLDER.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.CB_OLDER.Location = new System.Drawing.Point(16, 40);
+			this.CB_OLDER.Name = "CB_OLDER";
+			this.CB_OLDER.TabIndex = 2;
+			this.CB_OLDER.Text = "Not older than:";
+			this.CB_OLDER.CheckedChanged += new System.EventHandler(this.CB_OLDER_CheckedChanged);
 			// 
 			// CB_DATE_BETWEEN
 			// 

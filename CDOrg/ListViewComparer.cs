@@ -66,11 +66,11 @@ namespace CDOrg
                 if (!listviewX.SubItems[0].Text.StartsWith("[") && listviewY.SubItems[0].Text.StartsWith("["))
                 { return 1; }
 
-                ControlExt g = new ControlExt();
+                ControlExt ctrlExt = new ControlExt();
                 // The size column is found by its header name on every comparison, so moving that
                 // column doesn't break numeric sorting. If no column is named "Size", sorting uses
                 // text comparison only.
-                int valIndex = g.IndexOfColumnName(listviewX.ListView.Columns, ControlExt.colSize);
+                int valIndex = ctrlExt.IndexOfColumnName(listviewX.ListView.Columns, ControlExt.colSize);
 
                 if (sortColumn == valIndex)
                 {
