@@ -216,7 +216,7 @@ namespace CDOrg
 			this.Text				= Configuration.AppVer;
 			tbtn_Paste.Enabled		= false;
 			// Paste becomes available only after a Cut stores a node.
-			mi_Edit_PASTE.Enabled	= false;;
+			mi_Edit_PASTE.Enabled	= false;
 		}
 		
 		private void Inicialize_cb_Catalogs()
@@ -815,7 +815,7 @@ namespace CDOrg
 			// if Paste is never used.
 			cutTVNode  = tv_Catalog.SelectedNode;
 			tbtn_Paste.Enabled	= true;
-			mi_Edit_PASTE.Enabled= true;;
+			mi_Edit_PASTE.Enabled= true;
 		}
 		//************************************************************************
 		// Description: Paste selected Node to another
@@ -833,7 +833,7 @@ namespace CDOrg
 				// Paste.
 				cutTVNode = null;
 				tbtn_Paste.Enabled		= false;
-				mi_Edit_PASTE.Enabled	= false;;
+				mi_Edit_PASTE.Enabled	= false;
 				
 			}
 			catch (Exception e)

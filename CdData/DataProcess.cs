@@ -421,7 +421,7 @@ namespace CdData
         }
         
         
-        // GenFileName gene	rate a new file name
+        // GenFileName generate a new file name
         public string GenFileName(string path,string cdName)
         {
            
